@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class iniciar : MonoBehaviour {
+	public Light spotLight;
 public void OnMouseEnter () {		
 		spotLight.color = Color.red;
 	}
